@@ -177,7 +177,7 @@ public class LevelData : MonoBehaviour
 			"<Row>. . . . b b b</Row>" +
 			"<Row>. . . . O Os O</Row>" +
 			"<Gold>137</Gold><Silver>151</Silver><Bronze>188</Bronze><LC>1</LC><LR>8</LR><PC>1</PC><PR>8</PR></Level>" +
-			"<Level><level27</level27>" +
+			"<Level><level27></level27>" +
 			"<Row>b b b b b.b m m b b</Row>" +
 			"<Row>b b|m b b|b m b b b</Row>" +
 			"<Row>m b|b b b|b b b|b b</Row>" +
@@ -580,7 +580,7 @@ public class LevelData : MonoBehaviour
 			"<Row>. . . . - - - - - . . . . . . . . . . . . . .</Row>" +
 			"<Row>O O O O|m m m m m|O 0 m . . x x x x x x x O x</Row>" + 
 			"<Row>. . . . . . . . . . . . . . . . . - - - . . .</Row>"+
-			"Row>O O O O|m mK m m m|O 0 m . . O O OLm O O|O O x</Row>" +
+			"<Row>O O O O|m mK m m m|O 0 m . . O O OLm O O|O O x</Row>" +
 			"<Row>O O O O/m m m m m|O 0 m . . O Os O|m O O|O . .</Row>" +
 			"<Row>L - - - - - - - - . . . . . . . . . . . . . .</Row>" +
 			"<Row>O O O x O O 0 O m O 0 m . . O O O|m 0 0|O . .</Row>" +
