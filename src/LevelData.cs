@@ -32,7 +32,7 @@ public class LevelData : MonoBehaviour
 		// until some LevelData object in a loaded scene has woken. Code that reads it from another
 		// script's Awake depends on script execution order. Reading it from Start or later is fine
 		// once the object is in the scene.
-		sLevelString = System.String.Empty +
+		sLevelString =
 			"<Level><level1></level1><Row>o X o o o o X x</Row><Row>- - - - - - - -</Row><Row>O O O O O O O O</Row><Row>O O O x x O O O</Row><Row>O O O O O O O O</Row><Gold>28</Gold><Silver>32</Silver><Bronze>40</Bronze><LC>1</LC><LR>2</LR><PC>1</PC><PR>4</PR></Level>" +
 			"<Level><level2></level2><Row>O O O O O|O OK O O O</Row><Row>O O O O O|O O O O O</Row><Row>. - - - - - - - . .</Row><Row>O O O OLO x O O O O</Row><Row>O O O O|O O O O O O</Row><Row>- - - -</Row><Row>O O O O O O O O x x</Row><Gold>46</Gold><Silver>50</Silver><Bronze>60</Bronze><LC>1</LC><LR>5</LR><PC>1</PC><PR>5</PR></Level>" +
 			"<Level><level3></level3><Row>m X m m m</Row><Row>. - - - -</Row><Row>m|O OK O O</Row><Row>m|O O O O</Row><Row>m|O O O O</Row><Row>. L - - -</Row><Row>m|O x O O O OK O O O</Row><Row>m|O O O O O O O O O</Row><Row>x|O O x O O O O O O</Row><Row>. . . . . . - L - -</Row><Row>. . . . . . O O O O</Row><Row>. . . . . . O O O O</Row><Row>. . . . . . O O O O</Row><Gold>68</Gold><Silver>74</Silver><Bronze>82</Bronze><LC>5</LC><LR>2</LR><PC>2</PC><PR>7</PR></Level>" +
